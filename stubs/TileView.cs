@@ -126,9 +126,9 @@ namespace Telerik.Windows.Controls
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
             {
                 DependencyObject child = VisualTreeHelper.GetChild(element, i);
-                if (child is T)
+                if (child is T match)
                 {
-                    yield return (T)(object)child;
+                    yield return match;
                 }
 
                 foreach (T descendant in child.ChildrenOfType<T>())
